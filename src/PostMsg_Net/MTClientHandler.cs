@@ -481,7 +481,7 @@ namespace PostMsg_Net
 			for (int i = 0; i < mtpack.medias.Length; i++)
 			{
 
-				MediaItem.Builder mItem = new MediaItem.Builder();
+				com.caldeto.msggate.common.protobuf.MediaItem.Builder mItem = new com.caldeto.msggate.common.protobuf.MediaItem.Builder();
 				mItem.SetMediaType(0);
 				mItem.SetMeta(mtpack.medias[i].meta);
 				mItem.SetData(Google.ProtocolBuffers.ByteString.CopyFrom(mtpack.medias[i].data));
@@ -553,7 +553,7 @@ namespace PostMsg_Net
 					for (int i = 0; i < msg.medias.Length; i++)
 					{
 
-						MediaItem.Builder mItem = new MediaItem.Builder();
+						com.caldeto.msggate.common.protobuf.MediaItem.Builder mItem = new com.caldeto.msggate.common.protobuf.MediaItem.Builder();
 						mItem.SetMediaType(0);
 						mItem.SetMeta(msg.medias[i].meta);
 						mItem.SetData(Google.ProtocolBuffers.ByteString.CopyFrom(msg.medias[i].data));

@@ -43,7 +43,7 @@ namespace com.caldeto.msggate.common.protobuf.mo {
             // types defined there.
             Google.ProtocolBuffers.Descriptors.FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
                 new Google.ProtocolBuffers.Descriptors.FileDescriptor[] {
-                    global::com.caldeto.msggate.common.protobuf.mo.CommonItem.Descriptor,
+                    global::com.caldeto.msggate.common.protobuf.CommonItem.Descriptor,
                 }, assigner);
         }
     }

@@ -64,7 +64,7 @@ namespace com.caldeto.msggate.common.protobuf.mt {
       // message types.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
-              global::com.caldeto.msggate.common.protobuf.mt.CommonItem.Descriptor, 
+              global::com.caldeto.msggate.common.protobuf.CommonItem.Descriptor, 
           }, assigner);
     }
     #endregion

@@ -51,7 +51,7 @@ namespace com.caldeto.msggate.common.protobuf.pack {
       };
       // CommonItem must be initialised first because PResponse refers to its types.
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
-          new pbd::FileDescriptor[] { global::com.caldeto.msggate.common.protobuf.pack.CommonItem.Descriptor, }, assigner);
+          new pbd::FileDescriptor[] { global::com.caldeto.msggate.common.protobuf.CommonItem.Descriptor, }, assigner);
     }
     #endregion
   }
