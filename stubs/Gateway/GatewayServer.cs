@@ -51,6 +51,7 @@ namespace Gateway
         private readonly TcpListener mtListener;
         private readonly TcpListener moListener;
         private long nextMsgID;
+        private int connections;
 
         public GatewayServer(GatewayConfig config)
         {
@@ -77,6 +78,14 @@ namespace Gateway
         public int MOPort
         {
             get { return ((IPEndPoint)moListener.LocalEndpoint).Port; }
+        }
+
+        /// <summary>
+        /// How many connections, MT and MO, have been accepted so far.
+        /// </summary>
+        public int Connections
+        {
+            get { return connections; }
         }
 
         public void Start()
@@ -111,11 +120,12 @@ namespace Gateway
                 {
                     return;
                 }
+                System.Threading.Interlocked.Increment(ref connections);
                 _ = Task.Run(() => Serve(client, handle));
             }
         }
 
-        private static void Serve(TcpClient client, Func<Connection, byte[], byte[]> handle)
+        private static async Task Serve(TcpClient client, Func<Connection, byte[], byte[]> handle)
         {
             Connection connection = new Connection();
             using (client)
@@ -126,16 +136,16 @@ namespace Gateway
                     byte[] header = new byte[4];
                     while (true)
                     {
-                        stream.ReadExactly(header, 0, 4);
+                        await stream.ReadExactlyAsync(header, 0, 4);
                         int length = BitConverter.ToInt32(header);
                         if (length < 0) return;
                         byte[] body = new byte[length];
-                        stream.ReadExactly(body, 0, length);
+                        await stream.ReadExactlyAsync(body, 0, length);
                         byte[] reply = handle(connection, body);
                         byte[] frame = new byte[4 + reply.Length];
                         BitConverter.GetBytes(reply.Length).CopyTo(frame, 0);
                         reply.CopyTo(frame, 4);
-                        stream.Write(frame, 0, frame.Length);
+                        await stream.WriteAsync(frame, 0, frame.Length);
                     }
                 }
                 catch (Exception e) when (e is IOException || e is EndOfStreamException || e is Google.Protobuf.InvalidProtocolBufferException || e is Google.ProtocolBuffers.UninitializedMessageException)
