@@ -208,6 +208,8 @@ namespace PostMsg_Net
                 if (readLength != 2 || bIn[1] != 2)
                     throw new WebException("Failed to connect to Socks5 proxy server");
                 byte[] b = System.Text.Encoding.ASCII.GetBytes(ProxyHostInfo.username);
+                // The user name and password sub-negotiation has its own version, 1 (RFC 1929).
+                bOut[0] = 1;
                 bOut[1] = (byte)b.Length;
                 outLength = 2;
                 Array.Copy(b, 0, bOut, outLength, b.Length);
@@ -234,6 +236,7 @@ namespace PostMsg_Net
             }
             // Connect request: command 1, reserved 0, address type 1 (IPv4), then 4 address bytes
             // and 2 port bytes, 10 bytes in all. The reply must be exactly 10 bytes with status 0.
+            bOut[0] = 5;
             bOut[1] = 0x01;
             bOut[2] = 0x00;
             bOut[3] = 0x01;
