@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -207,13 +206,13 @@ namespace Gateway
             {
                 if (request.HasMassMsg)
                 {
-                    MassPack mass = MassPack.ParseFrom(Gunzip(request.MassMsg.ToByteArray()));
+                    MassPack mass = MassPack.ParseFrom(ZipUtils.Unzip(request.MassMsg.ToByteArray()));
                     items = mass.ItemsList.ToList();
                     sharedContent = mass.Content.Content;
                 }
                 else if (request.HasGroupMsg)
                 {
-                    items = GroupPack.ParseFrom(Gunzip(request.GroupMsg.ToByteArray())).ItemsList.ToList();
+                    items = GroupPack.ParseFrom(ZipUtils.Unzip(request.GroupMsg.ToByteArray())).ItemsList.ToList();
                 }
                 else
                 {
@@ -344,12 +343,12 @@ namespace Gateway
         }
 
         /// <summary>
-        /// The UUID as 8-4-4-4-12 hex digits of mostsigbits and then leastsigbits.
+        /// The UUID as 8-4-4-4-12 hex digits of mostsigbits and then leastsigbits, which is the text
+        /// of the Guid that UUIDUtils.getBytes lays out.
         /// </summary>
         private static string UuidText(UUID uuid)
         {
-            string hex = uuid.Mostsigbits.ToString("x16") + uuid.Leastsigbits.ToString("x16");
-            return hex.Substring(0, 8) + "-" + hex.Substring(8, 4) + "-" + hex.Substring(12, 4) + "-" + hex.Substring(16, 4) + "-" + hex.Substring(20);
+            return new Guid(UUIDUtils.getBytes(uuid)).ToString();
         }
 
         private static string Attribute(ORequest request, string key)
@@ -365,22 +364,7 @@ namespace Gateway
 
         private static Google.ProtocolBuffers.ByteString Gzip(byte[] data)
         {
-            MemoryStream output = new MemoryStream();
-            using (GZipStream gzip = new GZipStream(output, CompressionMode.Compress))
-            {
-                gzip.Write(data, 0, data.Length);
-            }
-            return Google.ProtocolBuffers.ByteString.CopyFrom(output.ToArray());
-        }
-
-        private static byte[] Gunzip(byte[] data)
-        {
-            MemoryStream output = new MemoryStream();
-            using (GZipStream gzip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
-            {
-                gzip.CopyTo(output);
-            }
-            return output.ToArray();
+            return Google.ProtocolBuffers.ByteString.CopyFrom(ZipUtils.Zip(data));
         }
     }
 }
