@@ -125,11 +125,6 @@ namespace Google.ProtocolBuffers
             get { return bytes; }
         }
 
-        public int Length
-        {
-            get { return bytes.Length; }
-        }
-
         public static ByteString CopyFrom(byte[] bytes)
         {
             return new ByteString(GP.ByteString.CopyFrom(bytes));
