@@ -166,6 +166,7 @@ namespace PostMsg_Net
                 return null;
             if (!sameAccount)
                 handler.IsMOLogin = false;
+            handler.IsLogin = false;
             if (handler.client != null)
                 handler.client.Close();
             handler.InitSocket(mtHost);
@@ -187,6 +188,7 @@ namespace PostMsg_Net
                 return null;
             if (!sameAccount)
                 handler.IsLogin = false;
+            handler.IsMOLogin = false;
             if (handler.moclient != null)
                 handler.moclient.Close();
             handler.InitMOSocket(moHost);

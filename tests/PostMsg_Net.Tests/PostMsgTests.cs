@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using com.caldeto.msggate.common.protobuf;
 using com.caldeto.msggate.common.protobuf.mo;
 using Gateway;
@@ -167,6 +169,28 @@ namespace PostMsg_Net.Tests
             Exception error = Assert.Throws<Exception>(() => client.GetMOMsgs(wrong, 10));
             Assert.Contains("ACCOUNT_NOT_EXIST_OR_WRONG_PIN", error.Message);
             Assert.Equal(2, client.GetMOMsgs(account, 10).Length);
+        }
+
+        [Fact]
+        public void AFailedConnectToAnotherHostDropsTheOldLogin()
+        {
+            MTPack pack = GatewayHelper.Pack(SendType.MASS, new MessageData("13800000001", "x"));
+            client.Post(account, pack);
+            client.GetMOMsgs(account, 1);
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
+            closed.Stop();
+
+            client.SetMTHost("127.0.0.1", closedPort);
+            client.SetMOHost("127.0.0.1", closedPort);
+            Assert.ThrowsAny<SocketException>(() => client.Post(account, pack));
+            Assert.ThrowsAny<SocketException>(() => client.GetMOMsgs(account, 1));
+            client.SetMTHost("127.0.0.1", gateway.MTPort);
+            client.SetMOHost("127.0.0.1", gateway.MOPort);
+
+            Assert.Equal((int)Result.SUCCESS, client.Post(account, pack).result);
+            Assert.Single(client.GetMOMsgs(account, 1));
         }
 
         [Fact]
