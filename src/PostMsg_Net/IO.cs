@@ -24,7 +24,7 @@ namespace PostMsg_Net
                 {
                     throw new Exception(string.Format("找不到 {0} 文件", fileName));
                 }
-                using (FileStream fs = new FileStream(fileName, FileMode.Open))
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     byte[] buffer = new byte[fs.Length];
                     // Reads the whole file in one call; the buffer is sized from the file length.
