@@ -547,8 +547,7 @@ namespace PostMsg_Net
 
 					MsgContent.Builder msgContent = MsgContent.CreateBuilder();
 
-					//应为只有一个模板
-					msgContent.SetContent(mtpack.msgs[0].Content);
+					msgContent.SetContent(msg.Content);
 
 					for (int i = 0; i < msg.medias.Length; i++)
 					{

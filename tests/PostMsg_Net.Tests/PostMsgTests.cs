@@ -42,17 +42,22 @@ namespace PostMsg_Net.Tests
             Assert.Equal(new[] { firstContent, secondContent }, sent.Select(r => r.reserve));
         }
 
-        [Fact]
-        public void PostSendsMmsWithItsAttachments()
+        [Theory]
+        [InlineData(SendType.MASS, "first")]
+        [InlineData(SendType.GROUP, "second")]
+        public void PostSendsMmsWithItsAttachments(SendType sendType, string secondContent)
         {
-            MTPack pack = GatewayHelper.Pack(SendType.MASS, new MessageData("13800000001", "picture"));
+            MTPack pack = GatewayHelper.Pack(sendType, new MessageData("13800000001", "first"), new MessageData("13800000002", "second"));
             pack.msgType = MsgType.MMS;
             pack.medias = new[] { new MediaItem { meta = "a.jpg", data = new byte[] { 1, 2, 3 } } };
+            foreach (MessageData msg in pack.msgs)
+                msg.medias = pack.medias;
 
             GsmsResponse response = client.Post(account, pack);
 
             Assert.Equal((int)Result.SUCCESS, response.result);
-            Assert.Single(client.FindResponses(account, pack.batchID.ToString(), "13800000001", 1, false));
+            MTResponse[] sent = client.FindResponses(account, pack.batchID.ToString(), "", 1, false);
+            Assert.Equal(new[] { "first", secondContent }, sent.Select(r => r.reserve));
         }
 
         [Fact]
