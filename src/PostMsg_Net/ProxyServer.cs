@@ -380,6 +380,10 @@ namespace PostMsg_Net
                 httpSocket.Send(httpRequest);
 
                 byte[] result = new byte[8192];
+                // The decoder keeps a character that is split between two reads until its last
+                // bytes arrive.
+                Decoder decoder = Encoding.UTF8.GetDecoder();
+                char[] chars = new char[Encoding.UTF8.GetMaxCharCount(result.Length)];
 
                 int resultlength = 0;
                 string resultString = string.Empty;
@@ -387,7 +391,7 @@ namespace PostMsg_Net
                 {
                     resultlength = httpSocket.Receive(result, result.Length, SocketFlags.None);
 
-                    resultString += Encoding.UTF8.GetString(result, 0, resultlength);
+                    resultString += new string(chars, 0, decoder.GetChars(result, 0, resultlength, chars, 0));
                     // A read shorter than the 8192-byte buffer is taken as the end of the reply.
                     if (resultlength == 0 || resultlength < result.Length)
                     {

@@ -27,8 +27,7 @@ namespace PostMsg_Net
 			sb.AppendLine("POST /BackStageService.asmx HTTP/1.1");
 			sb.AppendFormat("Host: {0}:{1}\r\n", host.Address.ToString(), host.Port.ToString());
 			sb.AppendLine("Content-Type: text/xml; charset=utf-8");
-			// The caller passes RequestBody.Length, a count of UTF-16 chars, so for non-ASCII
-			// parameters this is less than the UTF-8 byte count.
+			// The caller passes the body's length in UTF-8 bytes, as it is sent.
 			sb.AppendFormat("Content-Length: {0}\r\n", contentLength);
 			sb.AppendLine("Connection: Keep-Alive");
 			sb.AppendLine("Cache-Control: no-cache");
@@ -52,12 +51,11 @@ namespace PostMsg_Net
 			BodyBuilder.Append("<soapenv:Envelope xmlns:soapenv=\"http://www.w3.org/2003/05/soap-envelope\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">");
 			BodyBuilder.Append("<soapenv:Body>");
 			BodyBuilder.AppendFormat("<{0} xmlns=\"{1}\">", MethodName, xmlns);
-			// Keys and values are written unescaped, so a value holding '<' or '&' produces
-			// malformed XML. Hashtable order is unspecified, so the element order may vary between
-			// calls.
+			// Values are escaped as XML text; keys are written as given. Hashtable order is
+			// unspecified, so the element order may vary between calls.
 			foreach (string key in Pars.Keys)
 			{
-				BodyBuilder.AppendFormat("<{0}>{1}</{0}>", key, Pars[key]);
+				BodyBuilder.AppendFormat("<{0}>{1}</{0}>", key, System.Security.SecurityElement.Escape(Convert.ToString(Pars[key])));
 			}
 			BodyBuilder.AppendFormat("</{0}>", MethodName);
 			BodyBuilder.Append("</soapenv:Body>");
@@ -84,7 +82,7 @@ namespace PostMsg_Net
 			// The service namespace is fixed here rather than taken from GetNameSpace.
 			string RequestBody = makeSoapRequestBody(method, pars, "http://www.sms-service.example");
 
-			string request = makeHttpHeader(host, RequestBody.Length);
+			string request = makeHttpHeader(host, System.Text.Encoding.UTF8.GetByteCount(RequestBody));
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			sb.AppendFormat("SOAPAction: \"{0}{1}\"", "http://www.sms-service.example/", method);
 			sb.AppendLine();
