@@ -305,8 +305,8 @@ namespace PostMsg_Net
 
         /// <summary>
         /// Reply format: a 4-byte length in machine byte order, then the body. A short length read,
-        /// a negative length or a length of 50 MB or more gives an empty array. A single Receive
-        /// may return fewer bytes than the stated length.
+        /// a negative length or a length of 50 MB or more gives an empty array. The body is read
+        /// until the stated length has arrived or the connection closes.
         /// </summary>
         public static byte[] SendRequestByte(Socket httpSocket, byte[] httpRequest)
         {
@@ -327,7 +327,10 @@ namespace PostMsg_Net
                 else
                 {
                     byte[] b = new byte[mlen];
-                    httpSocket.Receive(b);
+                    int read = 0;
+                    int count;
+                    while (read < mlen && (count = httpSocket.Receive(b, read, mlen - read, SocketFlags.None)) > 0)
+                        read += count;
                     return b;
                 }
 
@@ -357,7 +360,10 @@ namespace PostMsg_Net
                 else
                 {
                     byte[] b = new byte[mlen];
-                    httpSocket.Receive(b);
+                    int read = 0;
+                    int count;
+                    while (read < mlen && (count = httpSocket.Receive(b, read, mlen - read, SocketFlags.None)) > 0)
+                        read += count;
                     return b;
                 }
 

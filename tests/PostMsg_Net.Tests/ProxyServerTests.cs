@@ -1,5 +1,8 @@
+using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace PostMsg_Net.Tests
@@ -37,6 +40,38 @@ namespace PostMsg_Net.Tests
                     server.Stop();
                 }
             }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AReplyThatArrivesInPiecesIsReadWhole(bool mo)
+        {
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            byte[] body = new byte[3000];
+            new Random(1).NextBytes(body);
+            Task peer = Task.Run(() =>
+            {
+                using (Socket accepted = server.AcceptSocket())
+                {
+                    accepted.Receive(new byte[1]);
+                    accepted.Send(BitConverter.GetBytes(body.Length));
+                    accepted.Send(body, 0, 1000, SocketFlags.None);
+                    Thread.Sleep(200);
+                    accepted.Send(body, 1000, 2000, SocketFlags.None);
+                }
+            });
+            using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
+            {
+                socket.Connect((IPEndPoint)server.LocalEndpoint);
+
+                byte[] reply = mo ? ProxyServer.SendMORequestByte(socket, new byte[] { 1 }, 10) : ProxyServer.SendRequestByte(socket, new byte[] { 1 });
+
+                Assert.Equal(body, reply);
+            }
+            peer.Wait();
+            server.Stop();
         }
     }
 }
