@@ -25,8 +25,8 @@ namespace PostMsg_Net
         /// </summary>
         public int pagesize = 0;
         /// <summary>
-        /// When true, SendRequest shuts down and closes client after each exchange, so InitSocket
-        /// must run again before the next request.
+        /// When true, SendRequest shuts down and closes client after each exchange, also one that
+        /// fails, so InitSocket must run again before the next request.
         /// </summary>
         public bool isClose = false;
         /// <summary>
@@ -367,12 +367,18 @@ namespace PostMsg_Net
 
             // Only called when client is non-null; there is no check that the socket is still open
             // after an earlier isClose shutdown.
-            byte[] responseBuffer = ProxyServer.SendRequestByte(client, Brequest);
-
-            if (isClose)
+            byte[] responseBuffer;
+            try
             {
-                client.Shutdown(SocketShutdown.Both);
-                client.Close();
+                responseBuffer = ProxyServer.SendRequestByte(client, Brequest);
+            }
+            finally
+            {
+                if (isClose)
+                {
+                    client.Shutdown(SocketShutdown.Both);
+                    client.Close();
+                }
             }
 
 
@@ -385,12 +391,18 @@ namespace PostMsg_Net
                 throw new WebException("网络连接失败！");
 
 
-            byte[] responseBuffer = ProxyServer.SendMORequestByte(moclient, Brequest, pagesize);
-
-            if (isMOClose)
+            byte[] responseBuffer;
+            try
             {
-                moclient.Shutdown(SocketShutdown.Both);
-                moclient.Close();
+                responseBuffer = ProxyServer.SendMORequestByte(moclient, Brequest, pagesize);
+            }
+            finally
+            {
+                if (isMOClose)
+                {
+                    moclient.Shutdown(SocketShutdown.Both);
+                    moclient.Close();
+                }
             }
 
 
