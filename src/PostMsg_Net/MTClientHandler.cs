@@ -117,9 +117,7 @@ namespace PostMsg_Net
             byte[] headerBuffer = BitConverter.GetBytes(request.SerializedSize);
             byte[] sendBuffer = new byte[headerBuffer.Length + buffer.Length];
             Array.Copy(headerBuffer, sendBuffer, headerBuffer.Length);
-            // Offset 4 hard-codes the header size; it matches BitConverter.GetBytes(int), which
-            // always returns 4 bytes.
-            Array.Copy(buffer, 0, sendBuffer, 4, buffer.Length);
+            Array.Copy(buffer, 0, sendBuffer, headerBuffer.Length, buffer.Length);
             return sendBuffer;
         }
 
@@ -130,7 +128,7 @@ namespace PostMsg_Net
             byte[] headerBuffer = BitConverter.GetBytes(request.SerializedSize);
             byte[] sendBuffer = new byte[headerBuffer.Length + buffer.Length];
             Array.Copy(headerBuffer, sendBuffer, headerBuffer.Length);
-            Array.Copy(buffer, 0, sendBuffer, 4, buffer.Length);
+            Array.Copy(buffer, 0, sendBuffer, headerBuffer.Length, buffer.Length);
             return sendBuffer;
         }
         /// <summary>
@@ -138,8 +136,7 @@ namespace PostMsg_Net
         /// </summary>
         public TResponse ReceiveResponse(byte[] buffer)
         {
-            TResponse response = TResponse.ParseFrom(buffer);
-            return response;
+            return TResponse.ParseFrom(buffer);
         }
         /// <summary>
         /// 接收响应消息头
@@ -415,17 +412,17 @@ namespace PostMsg_Net
         {
             if (dictionary == null)
                 return "";
-            StringBuilder string_ML = new StringBuilder();
-            string_ML.Append("<map>");
+            StringBuilder xml = new StringBuilder();
+            xml.Append("<map>");
             foreach (KeyValuePair<string, object>kv in dictionary)
             {
-                string_ML.Append("<entry>");
-                string_ML.Append("<string>" + kv.Key + "</string>");
-                string_ML.Append("<string>" + kv.Value + "</string>");
-                string_ML.Append("</entry>");
+                xml.Append("<entry>");
+                xml.Append("<string>" + kv.Key + "</string>");
+                xml.Append("<string>" + kv.Value + "</string>");
+                xml.Append("</entry>");
             }
-            string_ML.Append("</map>");
-            return string_ML.ToString();
+            xml.Append("</map>");
+            return xml.ToString();
         }
 
         #endregion

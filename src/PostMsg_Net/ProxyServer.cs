@@ -135,10 +135,8 @@ namespace PostMsg_Net
         /// </summary>
         private static void portToBytes(int port, byte[] buffer, int offset)
         {
-            byte b1 = (byte)(port / 256);
-            byte b2 = (byte)(port % 256);
-            buffer[offset] = b1;
-            buffer[offset + 1] = b2;
+            buffer[offset] = (byte)(port / 256);
+            buffer[offset + 1] = (byte)(port % 256);
         }
 
         /// <summary>
@@ -230,7 +228,6 @@ namespace PostMsg_Net
                 bOut[1] = 1;
                 httpSocket.Send(bOut, 0, 3, SocketFlags.None);
                 readLength = httpSocket.Receive(bIn);
-                string respons = Encoding.UTF8.GetString(bIn, 0, readLength);
                 if (readLength != 2 || bIn[1] != 0)
                     throw new WebException("Failed to connect to Socks5 proxy server");
             }
@@ -269,7 +266,7 @@ namespace PostMsg_Net
                 httpconnect.Append("\r\n");
                 httpSocket.Send(Encoding.ASCII.GetBytes(httpconnect.ToString()));
                 byte[] backBuffer = new byte[100];
-                int value = httpSocket.Receive(backBuffer);
+                httpSocket.Receive(backBuffer);
             }
             catch
             {

@@ -21,24 +21,22 @@ namespace PostMsg_Net
             // to the least.
             com.caldeto.msggate.common.protobuf.UUID.Builder uuid = com.caldeto.msggate.common.protobuf.UUID.CreateBuilder();
             byte[] result = guid.ToByteArray();
-            long bit1 = 0L;
-            long bit2 = 0L;
+            long msb = 0L;
+            long lsb = 0L;
             // Guid.ToByteArray always gives 16 bytes, so this check always holds.
             if (result.Length == 16)
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    // Masking with 0xff keeps each byte unsigned before shifting; e.g. byte 0x80
-                    // becomes 0x80, not a sign-extended negative.
-                    bit1 = (bit1 << 8) | (((long)result[i]) & 0xff);
+                    msb = (msb << 8) | result[i];
                 }
                 for (int i = 8; i < 16; i++)
                 {
-                    bit2 = (bit2 << 8) | (((long)result[i]) & 0xff);
+                    lsb = (lsb << 8) | result[i];
                 }
             }
-            uuid.SetLeastsigbits(bit2);
-            uuid.SetMostsigbits(bit1);
+            uuid.SetLeastsigbits(lsb);
+            uuid.SetMostsigbits(msb);
             return uuid;
         }
 
@@ -52,21 +50,21 @@ namespace PostMsg_Net
             // Same packing as CreateUUIDBuilder, but returns the built message.
             com.caldeto.msggate.common.protobuf.UUID.Builder uuid = com.caldeto.msggate.common.protobuf.UUID.CreateBuilder();
             byte[] result = guid.ToByteArray();
-            long bit1 = 0L;
-            long bit2 = 0L;
+            long msb = 0L;
+            long lsb = 0L;
             if (result.Length == 16)
             {
                 for (int i = 0; i < 8; i++)
                 {
-                    bit1 = (bit1 << 8) | (((long)result[i]) & 0xff);
+                    msb = (msb << 8) | result[i];
                 }
                 for (int i = 8; i < 16; i++)
                 {
-                    bit2 = (bit2 << 8) | (((long)result[i]) & 0xff);
+                    lsb = (lsb << 8) | result[i];
                 }
             }
-            uuid.SetLeastsigbits(bit2);
-            uuid.SetMostsigbits(bit1);
+            uuid.SetLeastsigbits(lsb);
+            uuid.SetMostsigbits(msb);
             return uuid.Build();
         }
 
@@ -83,29 +81,29 @@ namespace PostMsg_Net
             {
                 long Lsb = value.Leastsigbits;
                 long Msb = value.Mostsigbits;
-                byte[] bytes1 = BitConverter.GetBytes(Lsb);
-                byte[] bytes2 = BitConverter.GetBytes(Msb);
+                byte[] lsbBytes = BitConverter.GetBytes(Lsb);
+                byte[] msbBytes = BitConverter.GetBytes(Msb);
                 // The high long is laid out in Guid.ToByteArray order: the 4-, 2- and 2-byte
                 // groups in little-endian order, assuming BitConverter's little-endian layout.
-                Result[0] = bytes2[4];
-                Result[1] = bytes2[5];
-                Result[2] = bytes2[6];
-                Result[3] = bytes2[7];
-                Result[4] = bytes2[2];
-                Result[5] = bytes2[3];
-                Result[6] = bytes2[0];
-                Result[7] = bytes2[1];
+                Result[0] = msbBytes[4];
+                Result[1] = msbBytes[5];
+                Result[2] = msbBytes[6];
+                Result[3] = msbBytes[7];
+                Result[4] = msbBytes[2];
+                Result[5] = msbBytes[3];
+                Result[6] = msbBytes[0];
+                Result[7] = msbBytes[1];
 
                 // The low long is written most significant byte first, matching the plain byte
                 // order of the last 8 Guid bytes.
-                Result[8] = bytes1[7];
-                Result[9] = bytes1[6];
-                Result[10] = bytes1[5];
-                Result[11] = bytes1[4];
-                Result[12] = bytes1[3];
-                Result[13] = bytes1[2];
-                Result[14] = bytes1[1];
-                Result[15] = bytes1[0];
+                Result[8] = lsbBytes[7];
+                Result[9] = lsbBytes[6];
+                Result[10] = lsbBytes[5];
+                Result[11] = lsbBytes[4];
+                Result[12] = lsbBytes[3];
+                Result[13] = lsbBytes[2];
+                Result[14] = lsbBytes[1];
+                Result[15] = lsbBytes[0];
             }
             return Result;
         }
