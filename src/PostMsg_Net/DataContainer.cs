@@ -214,7 +214,7 @@ namespace PostMsg_Net
         /// <summary>
         /// 余额预警值（余额低于此数值时将进行短信预警）
         /// </summary>
-        private int alretFee;
+        private int alertFee;
 
         /// <summary>
         /// 签名（短信后缀）
@@ -271,10 +271,8 @@ namespace PostMsg_Net
         /// </summary>
         public int AlertFee
         {
-            // The backing field keeps the misspelled name alretFee; the property name differs from
-            // it.
-            set { alretFee = value; }
-            get { return alretFee; }
+            set { alertFee = value; }
+            get { return alertFee; }
         }
         
         //重写 ToString

@@ -88,10 +88,10 @@ namespace PostMsg_Net
 			sb.AppendLine();
 			string result = ProxyServer.SendRequestStr(host, request, RequestBody, sb.ToString());
 			// The name passed is method plus "Result", but the parser ignores it.
-			return ResultPamrs(result,method + "Result");
+			return ParseResult(result,method + "Result");
 		}
 
-		private static XmlDocument ResultPamrs(string result, string method)
+		private static XmlDocument ParseResult(string result, string method)
 		{
 			int xmlHeadIndex = result.IndexOf("<?xml");
 			int extensionIndex = result.IndexOf("<!DOCTYPE ");
